@@ -1,0 +1,12 @@
+using System.Web;
+
+namespace MyLibrary
+{
+	public class JavaScriptExt
+	{
+		public static void Alert(string sMsg)
+		{
+			HttpContext.Current.Response.Write("<script>alert('" + sMsg + "');</script>");
+		}
+	}
+}

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" CodeBehind="FrmSignBPM.aspx.cs" Inherits="UI.SignBPM.Web.FrmSignBPM" %>
