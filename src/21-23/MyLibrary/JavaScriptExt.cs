@@ -6,7 +6,7 @@ namespace MyLibrary
 	{
 		public static void Alert(string sMsg)
 		{
-			HttpContext.Current.Response.Write("<script>alert('" + sMsg + "');</script>");
+			HttpContext.Current.Response.Write("<script>alert('" + HttpUtility.JavaScriptStringEncode(sMsg) + "');</script>");
 		}
 	}
 }

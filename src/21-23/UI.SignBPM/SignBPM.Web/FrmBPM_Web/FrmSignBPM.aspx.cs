@@ -16,7 +16,7 @@ namespace UI.SignBPM.Web
         string sUserAlias = "";
 		protected void Page_Load(object sender, EventArgs e)
 		{
-            sUserAlias = Session["default_UserAlias"].ToString();
+            sUserAlias = Convert.ToString(Session["default_UserAlias"]);
             strMenuID = Request.QueryString["MenuID"];
             if (!string.IsNullOrWhiteSpace(strMenuID))
                 Redirct();
